@@ -19,7 +19,11 @@ namespace Common
                     lock (lockHelper)
                     {
                         if (log == null)
+                        {
+                            // Loads the "log4net" section of the application's config file once.
+                            log4net.Config.XmlConfigurator.Configure();
                             log = LogManager.GetLogger("File");
+                        }
 
                     }
                 }

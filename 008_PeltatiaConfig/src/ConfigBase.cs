@@ -1,5 +1,5 @@
 using System.Configuration;
-using Peltatia.Common;
+using Common;
 
 namespace Peltatia.Config
 {

@@ -1,4 +1,4 @@
-using Peltatia.Common;
+using Common;
 
 namespace Peltatia.Config
 {

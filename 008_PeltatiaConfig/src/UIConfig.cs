@@ -1,6 +1,6 @@
 using System.Web;
 using System.Text;
-using Peltatia.Common;
+using Common;
 
 namespace Peltatia.Config
 {

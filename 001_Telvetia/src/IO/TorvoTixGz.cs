@@ -45,7 +45,7 @@ namespace Telvetia.IO
                         FileInfo info = new FileInfo(path);
                         if (!info.Exists)
                         {
-                            info.Create();
+                            info.Create().Close();
                             HttpContext.Current.Response.Write("<script>alert('文件已创建!');</script>");
                         }
                     }
@@ -63,7 +63,7 @@ namespace Telvetia.IO
                         FileInfo info = new FileInfo(path);
                         if (!info.Exists)
                         {
-                            info.Create();
+                            info.Create().Close();
                         }
                         else
                         {
@@ -225,7 +225,7 @@ namespace Telvetia.IO
         {
 
             string strFileName;
-            strFileName = Path.GetExtension(fld.FileName);
+            strFileName = GenerateFileName() + Path.GetExtension(fld.FileName);
             string strFilePath = path + "/" + strFileName;
             fld.SaveAs(strFilePath);
 
