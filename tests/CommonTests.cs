@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Web;
 using Common;
 using Xunit;
 
@@ -9,23 +8,13 @@ namespace Tests
 {
     public class CommonTests
     {
-        /// <summary>Logs the line {m} through Logger.Log.</summary>
-        public class LogLine : IHttpHandler
-        {
-            public bool IsReusable { get { return false; } }
-
-            public void ProcessRequest(HttpContext context)
-            {
-                Logger.Log.Info("started " + context.Request.QueryString["m"]);
-            }
-        }
-
         [Fact]
         public void LoggerWritesToFileLog()
         {
+            if (Site.RanInSite(this)) return;
             string mark = Guid.NewGuid().ToString("N");
-            Site.Get("LogLine.test", "m=" + mark);
-            Assert.Contains("INFO File - started " + mark, File.ReadAllText(Path.Combine(Site.Root, "Log", "log4net.log")));
+            Logger.Log.Info("started " + mark);
+            Assert.Contains("INFO File - started " + mark, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "log4net.log")));
         }
 
         [Fact]

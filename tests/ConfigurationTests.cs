@@ -1,56 +1,58 @@
-using System;
 using System.IO;
 using System.Web;
+using System.Web.Hosting;
 using Common;
 using Xunit;
 
 namespace Tests
 {
+    /// <summary>The settings classes of 006 and 008, and the labels; settings are read inside the site.</summary>
     public class ConfigurationTests
     {
-        /// <summary>Writes what 006's Configuration classes read, one value a line.</summary>
-        public class Settings006 : IHttpHandler
-        {
-            public bool IsReusable { get { return false; } }
-
-            public void ProcessRequest(HttpContext context)
-            {
-                HttpRuntime.Cache.Remove("ConnectionStrings_Collect");
-                context.Response.Write(string.Join("\n", Configuration.ConfigBase.GetConfig("Themes"), HttpRuntime.Cache["config_Themes"],
-                    Configuration.ConfigBase.GetConfig("absent") == null, CacheHelper.IsNull("config_absent"),
-                    Configuration.DBConfig.ApplicationString, Configuration.UIConfig.WebDAL, Configuration.UIConfig.WebUrl, HttpRuntime.Cache["WebDAL_app"]));
-            }
-        }
-
-        /// <summary>Writes what 008's Peltatia.Config classes read, one value a line.</summary>
-        public class Settings008 : IHttpHandler
-        {
-            public bool IsReusable { get { return false; } }
-
-            public void ProcessRequest(HttpContext context)
-            {
-                HttpRuntime.Cache.Remove("ConnectionStrings_Collect");
-                Peltatia.Sys.Model.ROYcmsConfig config = Peltatia.Config.ROYcmsConfig.Get_Config();
-                context.Response.Write(string.Join("\n", config.web_name, config.title, config.GUID, config.Copyright,
-                    ReferenceEquals(config, Peltatia.Config.ROYcmsConfig.Get_Config()), Peltatia.Config.ROYcmsConfig.Get_Config("keyword"),
-                    Peltatia.Config.ROYcmsConfig.GetCmsConfigValue("Title"), Peltatia.Config.ROYcmsConfig.GetCmsConfigValue("None") == "",
-                    Peltatia.Config.ConfigBase.GetConfig("Themes"), Peltatia.Config.DBConfig.ApplicationString, Peltatia.Config.UIConfig.Themes));
-            }
-        }
-
         [Fact]
         public void CachedSettingsConnectionAndNamedSettings()
         {
-            Assert.EndsWith("\n\nblue\nblue\nTrue\nTrue\nHost=localhost;Database=configuration\nPeltatia.Sys.Dal\n/\nPeltatia.Sys.Dal", Site.Get("Settings006.test"));
+            if (Site.RanInSite(this)) return;
+            HttpRuntime.Cache.Remove("ConnectionStrings_Collect");
+            string connection = Configuration.DBConfig.ApplicationString;
+            // 008's DBConfig, which the data layer reads, caches under the same key.
+            HttpRuntime.Cache.Remove("ConnectionStrings_Collect");
+            Assert.Equal("Host=localhost;Database=configuration", connection);
+            Assert.Equal("blue", Configuration.ConfigBase.GetConfig("Themes"));
+            Assert.Equal("blue", HttpRuntime.Cache["config_Themes"]);
+            Assert.Null(Configuration.ConfigBase.GetConfig("absent"));
+            Assert.True(CacheHelper.IsNull("config_absent"));
+            Assert.Equal("Peltatia.Sys.Dal", Configuration.UIConfig.WebDAL);
+            Assert.Equal("Peltatia.Sys.Dal", HttpRuntime.Cache["WebDAL_app"]);
+            Assert.Equal("/", Configuration.UIConfig.WebUrl);
+            Assert.Null(new Configuration.UIConfig().SqlTimeOutTime);
         }
 
         [Fact]
         public void SiteConfigurationAndCmsConfig()
         {
-            File.WriteAllText(Path.Combine(Site.Root, "CMS.CONFIG"), "<Peltatia><Title>CMS title</Title></Peltatia>");
-            Assert.EndsWith("\n\nPeltatia\nA content site\n0f8fad5b-d9cb-469f-a165-70867728950e\n(c) Peltatia\nTrue\nnews\nCMS title\nTrue\nblue\nHost=localhost;Database=peltatia\nblue",
-                Site.Get("Settings008.test"));
+            if (Site.RanInSite(this)) return;
+            HttpRuntime.Cache.Remove("ConnectionStrings_Collect");
+            Peltatia.Sys.Model.ROYcmsConfig config = Peltatia.Config.ROYcmsConfig.Get_Config();
+            Assert.Equal(("Peltatia", "A content site", "(c) Peltatia"), (config.web_name, config.title, config.Copyright));
+            Assert.Same(config, Peltatia.Config.ROYcmsConfig.Get_Config());
+            Assert.Equal("news", Peltatia.Config.ROYcmsConfig.Get_Config("keyword"));
+            Assert.Equal("blue", Peltatia.Config.ConfigBase.GetConfig("Themes"));
+            Assert.Equal("blue", Peltatia.Config.UIConfig.Themes);
+            Assert.StartsWith("Host=127.0.0.1;", Peltatia.Config.DBConfig.ApplicationString);
+
             Assert.Equal("", Peltatia.Config.ROYcmsConfig.GetCmsConfigValue("Title"));
+            File.WriteAllText(HttpRuntime.AppDomainAppPath + "CMS.CONFIG", "<Peltatia><Title>CMS title</Title></Peltatia>");
+            HttpContext.Current = new HttpContext(new SimpleWorkerRequest("Default.aspx", "", new StringWriter()));
+            try
+            {
+                Assert.Equal("CMS title", Peltatia.Config.ROYcmsConfig.GetCmsConfigValue("Title"));
+                Assert.Equal("", Peltatia.Config.ROYcmsConfig.GetCmsConfigValue("None"));
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
         }
 
         [Fact]

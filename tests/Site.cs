@@ -1,10 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using System.Web;
 using System.Web.Hosting;
+using Xunit.Sdk;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -20,6 +23,7 @@ namespace Tests
     {
         private static readonly string root = Path.Combine(Path.GetTempPath(), "peltatia-site-" + Guid.NewGuid().ToString("N"));
         private static Site host;
+        private static bool inSite;
 
         /// <summary>The site's folder; the site is made at the first use.</summary>
         public static string Root
@@ -47,6 +51,39 @@ namespace Tests
                     AppDomain.CurrentDomain.DomainUnload += (sender, e) => Directory.Delete(root, true);
                 }
                 return host;
+            }
+        }
+
+        /// <summary>
+        /// Runs the calling test inside the site, where the settings are read, and throws what it
+        /// failed with there. True in the tests' own domain, where the caller then stops.
+        /// </summary>
+        public static bool RanInSite(object test, [CallerMemberName] string method = null)
+        {
+            if (inSite)
+                return false;
+            string failure = Host.Run(test.GetType().FullName, method);
+            if (failure != null)
+                throw new XunitException(failure);
+            return true;
+        }
+
+        public Site()
+        {
+            inSite = true;
+        }
+
+        public string Run(string type, string method)
+        {
+            try
+            {
+                Type test = typeof(Site).Assembly.GetType(type);
+                test.GetMethod(method).Invoke(Activator.CreateInstance(test), null);
+                return null;
+            }
+            catch (TargetInvocationException e)
+            {
+                return e.InnerException.ToString();
             }
         }
 

@@ -1,4 +1,4 @@
-namespace Model
+namespace Peltatia.Sys.Model
 {
     using System;
 

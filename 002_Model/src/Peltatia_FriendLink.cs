@@ -1,17 +1,18 @@
-namespace Model
+namespace Peltatia.Sys.Model
 {
 	/// <summary>
 	/// FriendLink:实体类(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
-	public class FriendLink
+	public class Peltatia_FriendLink
 	{
-		public FriendLink()
+		public Peltatia_FriendLink()
 		{}
 		#region Model
 		/// <summary>
 		/// Fields start at their defaults: strings null, ints 0. A new record therefore has FL_Type
 		/// 0, which is neither 1 (text) nor 2 (logo), until it is set.
 		/// </summary>
+		private int _id;
 		private string _fl_webname;
 		private int _fl_type;
 		private string _fl_url;
@@ -19,6 +20,14 @@ namespace Model
 		private int _fl_isauditing;
 		private int _fl_order;
 		private int _fl_target;
+		/// <summary>
+		/// 编号
+		/// </summary>
+		public int id
+		{
+			set{ _id=value;}
+			get{return _id;}
+		}
 		/// <summary>
 		/// 网站名称
 		/// </summary>

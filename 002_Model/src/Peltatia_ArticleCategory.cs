@@ -1,10 +1,10 @@
-namespace Model
+namespace Peltatia.Sys.Model
 {
     /// <summary>
     /// Article category tree. ParentId refers to another category's OrderId, and null marks a root.
     /// Nothing here prevents cycles.
     /// </summary>
-    public class ArticleCategory
+    public class Peltatia_ArticleCategory
     {
         private int _orderid;
         private string _catname;

@@ -1,10 +1,10 @@
-namespace Model
+namespace Peltatia.Sys.Model
 {
     /// <summary>
     /// Channel node. ParentId refers to another channel's OrderId, with null for a top-level
     /// channel.
     /// </summary>
-    public class Channel
+    public class Peltatia_Channel
     {
         private int _orderid;
         private string _channelname;

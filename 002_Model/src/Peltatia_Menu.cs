@@ -1,4 +1,4 @@
-namespace Model
+namespace Peltatia.Sys.Model
 {
     using System;
 
@@ -6,7 +6,7 @@ namespace Model
     /// Navigation menu entry. The Guid key reads Guid.Empty until set, so new entries need an Id
     /// assigned before they are stored.
     /// </summary>
-    public class Menu
+    public class Peltatia_Menu
     {
         private Guid _id;
         private string _name;

@@ -1,4 +1,4 @@
-namespace Model
+namespace Peltatia.Sys.Model
 {
     using System;
 
@@ -6,7 +6,7 @@ namespace Model
     /// Article row. OrderId is the only non-nullable key field; every other value, including the
     /// category and channel links, may be null.
     /// </summary>
-    public class Article : ModelBase
+    public class Peltatia_Article : ModelBase
     {
         private int _orderid;
         private int? _catid;

@@ -1,4 +1,4 @@
-namespace Model
+namespace Peltatia.Sys.Model
 {
     using System;
     using System.Data;
@@ -8,7 +8,7 @@ namespace Model
     /// describe the node's place in the tree. Nothing in this class keeps those four values
     /// consistent with one another.
     /// </summary>
-    public class Provinces : ModelBase
+    public class Peltatia_Provinces : ModelBase
     {
         private int _id;
         private string _province_city;
@@ -24,7 +24,7 @@ namespace Model
         /// <summary>
         /// Leaves every field at its default and PersistStatus at New, the first enum member.
         /// </summary>
-        public Provinces()
+        public Peltatia_Provinces()
         {
         }
 
@@ -152,7 +152,7 @@ namespace Model
         /// Builds the object straight from a query result row. Any exception from LoadFromRow
         /// escapes this constructor, so no half-filled instance is returned.
         /// </summary>
-        public Provinces(DataRow row)
+        public Peltatia_Provinces(DataRow row)
         {
             this.LoadFromRow(row);
         }
