@@ -1,12 +1,9 @@
 SET client_min_messages = warning;
 
 -- The site's tables, for PostgreSQL (standing in for SQL Server): one a model, its columns named
--- and typed after the model's properties. Loading it again drops the tables and their rows.
+-- and typed after the model's properties. Loading it again keeps the tables that are there.
 
-DROP TABLE IF EXISTS Peltatia_Article, Peltatia_ArticleCategory, Peltatia_Channel, Peltatia_FriendLink,
-    Peltatia_Menu, Peltatia_Photos, Peltatia_Provinces;
-
-CREATE TABLE Peltatia_Article (
+CREATE TABLE IF NOT EXISTS Peltatia_Article (
     OrderId serial PRIMARY KEY,
     CatId integer,
     ArtDate timestamp,
@@ -33,7 +30,7 @@ CREATE TABLE Peltatia_Article (
     UpdateDate timestamp
 );
 
-CREATE TABLE Peltatia_ArticleCategory (
+CREATE TABLE IF NOT EXISTS Peltatia_ArticleCategory (
     OrderId serial PRIMARY KEY,
     CatName text,
     ParentId integer,
@@ -43,7 +40,7 @@ CREATE TABLE Peltatia_ArticleCategory (
     ChannelId integer
 );
 
-CREATE TABLE Peltatia_Channel (
+CREATE TABLE IF NOT EXISTS Peltatia_Channel (
     OrderId serial PRIMARY KEY,
     ChannelName text,
     ParentId integer,
@@ -51,7 +48,7 @@ CREATE TABLE Peltatia_Channel (
     IsShow integer
 );
 
-CREATE TABLE Peltatia_FriendLink (
+CREATE TABLE IF NOT EXISTS Peltatia_FriendLink (
     id serial PRIMARY KEY,
     FL_WebName text,
     FL_Type integer NOT NULL,
@@ -62,7 +59,7 @@ CREATE TABLE Peltatia_FriendLink (
     FL_Target integer NOT NULL
 );
 
-CREATE TABLE Peltatia_Menu (
+CREATE TABLE IF NOT EXISTS Peltatia_Menu (
     Id uuid PRIMARY KEY,
     Name text,
     Channel text,
@@ -75,7 +72,7 @@ CREATE TABLE Peltatia_Menu (
     Shown boolean NOT NULL
 );
 
-CREATE TABLE Peltatia_Photos (
+CREATE TABLE IF NOT EXISTS Peltatia_Photos (
     PhotoId serial PRIMARY KEY,
     FileName text,
     Attachment text,
@@ -93,7 +90,7 @@ CREATE TABLE Peltatia_Photos (
     Height integer
 );
 
-CREATE TABLE Peltatia_Provinces (
+CREATE TABLE IF NOT EXISTS Peltatia_Provinces (
     ID serial PRIMARY KEY,
     Province_city text,
     Enprovince_city text,

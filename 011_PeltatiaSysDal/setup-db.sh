@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Sets up this machine's PostgreSQL, which stands in for SQL Server: starts the cluster, makes the
-# role and the database "peltatia" (password "peltatia") and loads schema.sql, which empties it.
+# role and the database "peltatia" (password "peltatia") where they are missing, and loads schema.sql.
 set -euo pipefail
 cd "$(dirname "$0")"
 

@@ -9,6 +9,7 @@ using Peltatia.Sys.Model;
 using Peltatia.Sys.Bll;
 using Peltatia.Sys.BLL;
 using Peltatia.Config;
+using ROYcmsConfig = Peltatia.Config.ROYcmsConfig;
 namespace Peltatia
 {
     public partial class BasePage : System.Web.UI.Page

@@ -6,6 +6,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Peltatia.Config;
+using ROYcmsConfig = Peltatia.Config.ROYcmsConfig;
 using Peltatia.Sys.Model;
 using Peltatia.Sys.Bll;
 

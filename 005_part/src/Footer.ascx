@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="Peltatia.UserControlBasePage" %>
+<p class="copyright"><%: ___WebConfig.Copyright %></p>

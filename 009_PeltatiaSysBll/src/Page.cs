@@ -1,0 +1,11 @@
+namespace Peltatia.Sys.Bll
+{
+	/// <summary>
+	/// Page
+	/// </summary>
+	public class Page
+	{
+		public Page()
+		{}
+	}
+}
