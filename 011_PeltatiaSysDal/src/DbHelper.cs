@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using Npgsql;
 
@@ -64,6 +65,27 @@ namespace Peltatia.Sys.Dal
 			int count = Convert.ToInt32(GetSingle("select count(1) from " + table));
 			pages = (count + len - 1) / len;
 			return Query("select * from " + table + " order by " + orderBy + " limit @p0 offset @p1", len, (page - 1) * len).Tables[0];
+		}
+
+		/// <summary>
+		/// 第一行转换成的对象实体，无数据时为null
+		/// </summary>
+		public static T First<T>(DataTable table, Func<DataRow, T> convert) where T : class
+		{
+			return table.Rows.Count > 0 ? convert(table.Rows[0]) : null;
+		}
+
+		/// <summary>
+		/// 各行依次转换成的对象实体列表
+		/// </summary>
+		public static List<T> ToList<T>(DataTable table, Func<DataRow, T> convert)
+		{
+			List<T> list = new List<T>();
+			foreach (DataRow row in table.Rows)
+			{
+				list.Add(convert(row));
+			}
+			return list;
 		}
 
 		private static NpgsqlConnection Open()

@@ -57,8 +57,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public Model.Peltatia_Channel GetModel(int OrderId)
 		{
-			DataTable table = DbHelper.Query("select * from Peltatia_Channel where OrderId=@p0", OrderId).Tables[0];
-			return table.Rows.Count > 0 ? DataRowToModel(table.Rows[0]) : null;
+			return DbHelper.First(DbHelper.Query("select * from Peltatia_Channel where OrderId=@p0", OrderId).Tables[0], DataRowToModel);
 		}
 
 		/// <summary>

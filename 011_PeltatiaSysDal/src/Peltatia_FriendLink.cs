@@ -50,8 +50,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public Model.Peltatia_FriendLink GetModel(int id)
 		{
-			DataTable table = DbHelper.Query("select * from Peltatia_FriendLink where id=@p0", id).Tables[0];
-			return table.Rows.Count > 0 ? DataRowToModel(table.Rows[0]) : null;
+			return DbHelper.First(DbHelper.Query("select * from Peltatia_FriendLink where id=@p0", id).Tables[0], DataRowToModel);
 		}
 
 		/// <summary>
@@ -59,7 +58,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public List<Model.Peltatia_FriendLink> GetList(int page, int len, ref int pages)
 		{
-			return ToList(DbHelper.GetPage("Peltatia_FriendLink", "FL_Order desc,id", page, len, ref pages));
+			return DbHelper.ToList(DbHelper.GetPage("Peltatia_FriendLink", "FL_Order desc,id", page, len, ref pages), DataRowToModel);
 		}
 
 		/// <summary>
@@ -67,17 +66,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public List<Model.Peltatia_FriendLink> GetList()
 		{
-			return ToList(DbHelper.Query("select * from Peltatia_FriendLink order by FL_Order desc,id").Tables[0]);
-		}
-
-		private static List<Model.Peltatia_FriendLink> ToList(DataTable table)
-		{
-			List<Model.Peltatia_FriendLink> list = new List<Model.Peltatia_FriendLink>();
-			foreach (DataRow row in table.Rows)
-			{
-				list.Add(DataRowToModel(row));
-			}
-			return list;
+			return DbHelper.ToList(DbHelper.Query("select * from Peltatia_FriendLink order by FL_Order desc,id").Tables[0], DataRowToModel);
 		}
 
 		/// <summary>

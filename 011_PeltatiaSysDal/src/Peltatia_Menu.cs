@@ -41,8 +41,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public Model.Peltatia_Menu GetModel()
 		{
-			DataTable table = DbHelper.Query("select * from Peltatia_Menu order by OrderNum,Id limit 1").Tables[0];
-			return table.Rows.Count > 0 ? DataRowToModel(table.Rows[0]) : null;
+			return DbHelper.First(DbHelper.Query("select * from Peltatia_Menu order by OrderNum,Id limit 1").Tables[0], DataRowToModel);
 		}
 
 		/// <summary>

@@ -50,8 +50,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public Model.Peltatia_Photos GetModel(int id)
 		{
-			DataTable table = DbHelper.Query("select * from Peltatia_Photos where PhotoId=@p0", id).Tables[0];
-			return table.Rows.Count > 0 ? new Model.Peltatia_Photos(table.Rows[0]) : null;
+			return DbHelper.First(DbHelper.Query("select * from Peltatia_Photos where PhotoId=@p0", id).Tables[0], row => new Model.Peltatia_Photos(row));
 		}
 
 		/// <summary>
@@ -59,7 +58,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public List<Model.Peltatia_Photos> GetList(int page, int len, ref int pages)
 		{
-			return ToList(DbHelper.GetPage("Peltatia_Photos", "PhotoId", page, len, ref pages));
+			return DbHelper.ToList(DbHelper.GetPage("Peltatia_Photos", "PhotoId", page, len, ref pages), row => new Model.Peltatia_Photos(row));
 		}
 
 		/// <summary>
@@ -67,17 +66,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public List<Model.Peltatia_Photos> GetList()
 		{
-			return ToList(DbHelper.Query("select * from Peltatia_Photos order by PhotoId").Tables[0]);
-		}
-
-		private static List<Model.Peltatia_Photos> ToList(DataTable table)
-		{
-			List<Model.Peltatia_Photos> list = new List<Model.Peltatia_Photos>();
-			foreach (DataRow row in table.Rows)
-			{
-				list.Add(new Model.Peltatia_Photos(row));
-			}
-			return list;
+			return DbHelper.ToList(DbHelper.Query("select * from Peltatia_Photos order by PhotoId").Tables[0], row => new Model.Peltatia_Photos(row));
 		}
 
 		/// <summary>

@@ -46,8 +46,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public Model.Peltatia_Provinces GetModel()
 		{
-			DataTable table = DbHelper.Query(Select + " order by OrderID,ID limit 1").Tables[0];
-			return table.Rows.Count > 0 ? new Model.Peltatia_Provinces(table.Rows[0]) : null;
+			return DbHelper.First(DbHelper.Query(Select + " order by OrderID,ID limit 1").Tables[0], row => new Model.Peltatia_Provinces(row));
 		}
 
 		/// <summary>
@@ -63,12 +62,7 @@ namespace Peltatia.Sys.Dal
 		/// </summary>
 		public List<Model.Peltatia_Provinces> GetListByColumn(int strWhere)
 		{
-			List<Model.Peltatia_Provinces> list = new List<Model.Peltatia_Provinces>();
-			foreach (DataRow row in DbHelper.Query(Select + " where Fid=@p0 order by OrderID,ID", strWhere).Tables[0].Rows)
-			{
-				list.Add(new Model.Peltatia_Provinces(row));
-			}
-			return list;
+			return DbHelper.ToList(DbHelper.Query(Select + " where Fid=@p0 order by OrderID,ID", strWhere).Tables[0], row => new Model.Peltatia_Provinces(row));
 		}
 
 		/// <summary>
