@@ -5,6 +5,8 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telvetia.DataType;
 using Telvetia.IO;
@@ -24,20 +26,26 @@ namespace Tests
         [Fact]
         public void TextChecks()
         {
-            Assert.Equal("ab中", MyTextCheck.CutString("ab中d", 3));
+            Assert.Equal("ab", MyTextCheck.CutString("ab中d", 3));
             Assert.Equal("xy", MyTextCheck.HtmlClean("<p>x<b>y</b></p>"));
+            Assert.Equal("abc", MyTextCheck.HtmlClean("a<script type=\"text/javascript\">\nf();\n</script>b<style type=\"text/css\">p{}</style>c"));
             Assert.Equal("None", MyTextCheck.HtmlClean("<p> </p>"));
             Assert.True(MyTextCheck.IsEmail("me@site.example"));
             Assert.False(MyTextCheck.IsEmail("site.example"));
+            Assert.False(MyTextCheck.IsEmail("write to me@site.example"));
             Assert.True(MyTextCheck.IsPhone("010-12345678"));
             Assert.False(MyTextCheck.IsPhone("12-34"));
+            Assert.False(MyTextCheck.IsPhone("tel 010-12345678"));
             Assert.Equal("abcd", MyTextCheck.ReplaceBadChar("a'b(c)=d"));
             Assert.True(MyTypeCheck.IsBoolean("TRUE"));
             Assert.False(MyTypeCheck.IsBoolean("yes"));
-            Assert.True(MyTypeCheck.IsNumber("no. 7"));
+            Assert.True(MyTypeCheck.IsNumber("7"));
+            Assert.False(MyTypeCheck.IsNumber("no. 7"));
             Assert.True(MyTypeCheck.IsInt32("42", 0, 100));
             Assert.False(MyTypeCheck.IsInt32("142", 0, 100));
             Assert.False(MyTypeCheck.IsInt32("4x", 0, 100));
+            Assert.False(MyTypeCheck.IsInt32("4.5", 0, 100));
+            Assert.False(MyTypeCheck.IsInt32("99999999999", 0, 100));
         }
 
         [Fact]
@@ -46,12 +54,13 @@ namespace Tests
             bool error;
             Assert.Equal("it''s ok", MyTextCheck.SafeFilter(" it's <script>x</script>ok ", "d", 1, 50, "101", false, out error));
             Assert.False(error);
+            Assert.Equal("<b _disibledevent=\"f()\">go on, x=1", MyTextCheck.SafeFilter("<b onclick=\"f()\">go on, x=1", "d", 1, 50, "01", false, out error));
             Assert.Equal("a_b", MyTextCheck.SafeFilter("a|_ b!", "d", 1, 50, "0000011", false, out error));
             Assert.Equal("d", MyTextCheck.SafeFilter("", "d", 1, 50, "1", false, out error));
             Assert.True(error);
             Assert.Equal("d", MyTextCheck.SafeFilter("abcdef", "d", 1, 3, "1", false, out error));
             Assert.True(error);
-            Assert.Equal("abcd", MyTextCheck.SafeFilter("abcdef", "d", 1, 3, "0", true, out error));
+            Assert.Equal("abc", MyTextCheck.SafeFilter("abcdef", "d", 1, 3, "0", true, out error));
             Assert.False(error);
             Assert.Equal("a''b", MyTextCheck.SafeFilter("a'b", "d", 1, 9, "1", false, true, out error));
             Assert.True(error);
@@ -98,10 +107,16 @@ namespace Tests
         /// <summary>Runs one MyFileOperate call, named by "op", on files under ~/up.</summary>
         public class Files : System.Web.UI.Page
         {
+            private readonly FileUpload fld = new FileUpload { ID = "f", Visible = false };
+            private readonly HtmlInputFile img = new HtmlInputFile { ID = "f" };
+
+            protected override void OnInit(EventArgs e)
+            {
+                Controls.Add(Request.QueryString["op"] == "image" ? (Control)img : fld);
+            }
+
             protected override void OnLoad(EventArgs e)
             {
-                FileUpload fld = new FileUpload { ID = "f", Visible = false };
-                Controls.Add(fld);
                 string a = Request.QueryString["a"], b = Request.QueryString["b"];
                 switch (Request.QueryString["op"])
                 {
@@ -112,15 +127,17 @@ namespace Tests
                     case "delete": MyFileOperate.fileDelete("~/up/" + a); break;
                     case "upload": Response.Write("[" + MyFileOperate.UploadFiletoServer(fld, Server.MapPath("~/up")) + "]"); break;
                     case "download": MyFileOperate.DownLoadFile(a, "~/up"); break;
+                    case "image": Response.Write("[" + MyFileOperate.UploadImage(img, "~/up") + "]"); break;
                 }
             }
         }
 
-        private static string Upload(string name, string content)
+        private static string Upload(string name, string content, string op = "upload", string type = "text/plain")
         {
-            return Site.Get("Files.test", "op=upload", "Content-Type: multipart/form-data; boundary=XyZ",
+            return Site.Get("Files.test", "op=" + op, "Content-Type: multipart/form-data; boundary=XyZ",
                 "--XyZ\r\nContent-Disposition: form-data; name=\"__EVENTTARGET\"\r\n\r\n\r\n" +
-                "--XyZ\r\nContent-Disposition: form-data; name=\"f\"; filename=\"" + name + "\"\r\nContent-Type: text/plain\r\n\r\n" + content + "\r\n--XyZ--\r\n");
+                "--XyZ\r\nContent-Disposition: form-data; name=\"f\"\r\n\r\n\r\n" +
+                "--XyZ\r\nContent-Disposition: form-data; name=\"f\"; filename=\"" + name + "\"\r\nContent-Type: " + type + "\r\n\r\n" + content + "\r\n--XyZ--\r\n");
         }
 
         [Fact]
@@ -147,6 +164,8 @@ namespace Tests
             Assert.NotEqual(name1, name2);
             Assert.Equal("one", File.ReadAllText(Path.Combine(up, name1)));
             Assert.Equal("two", File.ReadAllText(Path.Combine(up, name2)));
+            Assert.Contains("[2]", Upload("photo.jpg", "jpeg", "image", "image/jpeg"));
+            Assert.Equal("jpeg", File.ReadAllText(Path.Combine(up, "photo.jpg")));
 
             string download = Site.Get("Files.test", "op=download&a=a.txt");
             Assert.Contains("Content-Disposition: attachment;filename=a.txt", download);
@@ -157,6 +176,7 @@ namespace Tests
             Assert.Equal("1.50KB", MyFileOperate.GetSizeStr(1536));
             Assert.Equal("3.00MB", MyFileOperate.GetSizeStr(3 * 1048576));
             Assert.Equal("2.00GB", MyFileOperate.GetSizeStr(int.MaxValue));
+            Assert.Equal(125, MyFileOperate.DateDiff(DateTime.Today, DateTime.Today.AddSeconds(125)));
         }
 
         [Fact]
@@ -281,6 +301,7 @@ namespace Tests
 
             string post = Site.Get("Req.test", "a=q", "User-Agent: Mozilla/5.0 (X11; Linux x86_64)\nVia: proxy\nX-Forwarded-For: 10.1.2.3", "a=f");
             Assert.EndsWith("\nLinux\n\n127.0.0.1\n10.1.2.3\nf\nq\nf\n-", post);
+            Assert.EndsWith("\nunknown\n\n127.0.0.1\n127.0.0.1\n-\nq\nq\n-", Site.Get("Req.test", "a=q"));
         }
 
         /// <summary>Sends ~/up/{f} through MyResponse.ResponseFile.</summary>
@@ -310,6 +331,11 @@ namespace Tests
             Assert.StartsWith("206\n", rest);
             Assert.Contains("Content-Range:  bytes 4-9/10\n", rest);
             Assert.EndsWith("\n456789", rest);
+            Assert.Contains("Content-Range:  bytes 0-9/10\n", Site.Get("Download.test", "f=ä.txt", "Range: bytes=0-"));
+            string part = Site.Get("Download.test", "f=ä.txt", "Range: bytes=2-4");
+            Assert.Contains("Content-Range:  bytes 2-4/10\n", part);
+            Assert.EndsWith("\n234", part);
+            Assert.EndsWith("\n789", Site.Get("Download.test", "f=ä.txt", "Range: bytes=-3"));
 
             File.WriteAllText(Path.Combine(Site.Root, "up", "ö.txt"), "x", Encoding.Unicode);
             Assert.Contains("filename=%f6%00.%00t%00x%00t%00\n", Site.Get("Download.test", "f=ö.txt"));

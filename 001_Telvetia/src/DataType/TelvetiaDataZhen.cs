@@ -34,6 +34,8 @@ namespace Telvetia.DataType
                 {
                     len += 1;
                 }
+                if (len > Length)
+                    return tempString;
                 try
                 {
                     tempString += Value.Substring(i, 1);
@@ -42,8 +44,6 @@ namespace Telvetia.DataType
                 {
                     return tempString;
                 }
-                if (len > Length)
-                    return tempString;
             }
             return tempString;
         }
@@ -70,19 +70,19 @@ namespace Telvetia.DataType
         public static string HtmlClean(string Value, bool CleanHtml, bool CheanScript, bool CleanStyle, string FixBlankString)
         {
             string strPattern = string.Empty;
-            if (CleanHtml)
-            {
-                strPattern += @"(<[^>]*>)|";
-            }
             if (CheanScript)
             {
                 strPattern += @"(?<script><script[^>]*?>.*?</script>)|";
             }
             if (CleanStyle)
             {
-                strPattern += @"(?<style><style>.*?</style>)|";
+                strPattern += @"(?<style><style[^>]*?>.*?</style>)|";
             }
-            Value = System.Text.RegularExpressions.Regex.Replace(Value, strPattern, string.Empty);
+            if (CleanHtml)
+            {
+                strPattern += @"(<[^>]*>)|";
+            }
+            Value = System.Text.RegularExpressions.Regex.Replace(Value, strPattern, string.Empty, System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
             if (!string.IsNullOrEmpty(FixBlankString) && string.IsNullOrEmpty(Value.Trim()))
             {
                 Value = FixBlankString;
@@ -97,7 +97,7 @@ namespace Telvetia.DataType
         /// <returns>true:正确，false：不正确</returns>
         public static bool IsEmail(string Value)
         {
-            return System.Text.RegularExpressions.Regex.IsMatch(Value, @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*");
+            return System.Text.RegularExpressions.Regex.IsMatch(Value, @"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$");
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Telvetia.DataType
         /// <returns></returns>
         public static bool IsPhone(string Value)
         {
-            return System.Text.RegularExpressions.Regex.IsMatch(Value, @"(\d+-)?(\d{4}-?\d{7}|\d{3}-?\d{8}|^\d{7,8})(-\d+)?");
+            return System.Text.RegularExpressions.Regex.IsMatch(Value, @"^(\d+-)?(\d{4}-?\d{7}|\d{3}-?\d{8}|^\d{7,8})(-\d+)?$");
         }
 
         private static string[] SystemString = { "|" };//不允许出现的数据
@@ -148,24 +148,24 @@ namespace Telvetia.DataType
             if (MySafeLevel[1] == '1')
             {
                 //替换所有可执行的脚本
-                reg = new System.Text.RegularExpressions.Regex(" href *= *[\\s\\S]*script *:", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                reg = new System.Text.RegularExpressions.Regex(" href *= *[^\\s>]*script *:", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 ReturnValue = reg.Replace(ReturnValue, "");
-                reg = new System.Text.RegularExpressions.Regex(" on[\\s\\S]*=", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                reg = new System.Text.RegularExpressions.Regex(" on\\w*\\s*=", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 ReturnValue = reg.Replace(ReturnValue, " _disibledevent=");
                 reg = null;
             }
             if (MySafeLevel[2] == '1')
             {
                 //替换所有脚本表记符号
-                reg = new System.Text.RegularExpressions.Regex("<script[\\s\\S]+</script *>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                reg = new System.Text.RegularExpressions.Regex("<script[\\s\\S]+?</script *>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 ReturnValue = reg.Replace(ReturnValue, "");
             }
             if (MySafeLevel[3] == '1')
             {
                 //替换对IFrame的处理
-                reg = new System.Text.RegularExpressions.Regex("<iframe[\\s\\S]+</iframe *>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                reg = new System.Text.RegularExpressions.Regex("<iframe[\\s\\S]+?</iframe *>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 ReturnValue = reg.Replace(ReturnValue, "");
-                reg = new System.Text.RegularExpressions.Regex("<frameset[\\s\\S]+</frameset *>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                reg = new System.Text.RegularExpressions.Regex("<frameset[\\s\\S]+?</frameset *>", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 ReturnValue = reg.Replace(ReturnValue, "");
                 reg = new System.Text.RegularExpressions.Regex("<meta", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 ReturnValue = reg.Replace(ReturnValue, "");
@@ -371,7 +371,7 @@ namespace Telvetia.DataType
         /// <returns>返回判断结果</returns>
         public static bool IsNumber(string pToBeTest)
         {
-            System.Text.RegularExpressions.Regex re = new System.Text.RegularExpressions.Regex(@"\d+");
+            System.Text.RegularExpressions.Regex re = new System.Text.RegularExpressions.Regex(@"^\d+$");
             return re.IsMatch(pToBeTest);
         }
 
@@ -384,9 +384,9 @@ namespace Telvetia.DataType
         /// <returns></returns>
         public static bool IsInt32(string Value, int MinValue, int MaxValue)
         {
-            if (!Information.IsNumeric(Value))
+            int Int;
+            if (!Information.IsNumeric(Value) || !int.TryParse(Value, out Int))
                 return false;
-            int Int = Convert.ToInt32(Value);
             if (Int < MinValue || Int > MaxValue)
                 return false;
             return true;

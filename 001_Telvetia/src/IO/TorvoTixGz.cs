@@ -199,7 +199,7 @@ namespace Telvetia.IO
         /// <returns>如果成功则为True，如果失败，则为False</returns>
         public static bool CreateDirectory(string Path)
         {
-            if (File.Exists(Path))
+            if (Directory.Exists(Path))
                 return true;
             try
             {
@@ -215,7 +215,7 @@ namespace Telvetia.IO
         public static string GenerateFileName()
         {
             DateTime time = DateTime.Now;
-            return time.ToString("yyyyMMddhhmmss") + DateTime.Now.Millisecond.ToString();
+            return time.ToString("yyyyMMddHHmmss") + DateTime.Now.Millisecond.ToString();
         }
         /// <summary>
         /// 上传服务器端
@@ -225,6 +225,8 @@ namespace Telvetia.IO
         {
 
             string strFileName;
+            if (Array.IndexOf(ScriptExtensions, Path.GetExtension(fld.FileName).ToLower()) >= 0)
+                throw new ArgumentException("不允许上传该类型的文件");
             strFileName = GenerateFileName() + Path.GetExtension(fld.FileName);
             string strFilePath = path + "/" + strFileName;
             fld.SaveAs(strFilePath);
@@ -252,7 +254,8 @@ namespace Telvetia.IO
 
             //文件类型(必须是gif,jpg)
             string type = ImageFile.PostedFile.ContentType;
-            if (type == "image/gif" || type == "image/pjpeg")
+            string ext = System.IO.Path.GetExtension(FullName).ToLower();
+            if ((type == "image/gif" || type == "image/pjpeg" || type == "image/jpeg") && (ext == ".gif" || ext == ".jpg" || ext == ".jpeg"))
             {
                 ImageFile.PostedFile.SaveAs(SaveFileName);
                 return "2";
@@ -279,6 +282,10 @@ namespace Telvetia.IO
                 //获取文件名
                 int nPos = FilePath.LastIndexOf("\\");
                 string FullName = System.IO.Path.GetFileName(FilePath.Substring(nPos + 1));
+                if (Array.IndexOf(ScriptExtensions, System.IO.Path.GetExtension(FullName).ToLower()) >= 0)
+                {
+                    return "不允许上传该类型的文件";
+                }
                 string SaveFileName = HttpContext.Current.Server.MapPath(Path + "/") + FullName;
                 File.PostedFile.SaveAs(SaveFileName);
                 return "上传成功！";
@@ -303,7 +310,7 @@ namespace Telvetia.IO
              * FileName 就是接收过来的文件名 
              * PathName 就是接收过来的相对目录路径 
              */
-            string strpath = HttpContext.Current.Server.MapPath(PathName + "/") + FileName.ToString();
+            string strpath = HttpContext.Current.Server.MapPath(PathName + "/") + Path.GetFileName(FileName.ToString());
             FileInfo info = new FileInfo(strpath);
             if (info.Exists)
             {
@@ -375,7 +382,7 @@ namespace Telvetia.IO
                 TimeSpan ts1 = new TimeSpan(DateTime1.Ticks);
                 TimeSpan ts2 = new TimeSpan(DateTime2.Ticks);
                 TimeSpan ts = ts2.Subtract(ts1);
-                dateDiff = ts.Seconds;
+                dateDiff = (int)ts.TotalSeconds;
             }
             catch
             {
@@ -418,6 +425,8 @@ namespace Telvetia.IO
         const float GB = 1073741824.0F;
         const float MB = 1048576.0F;
         const float KB = 1024.0F;
+        //服务器会执行的文件类型，不允许上传
+        static readonly string[] ScriptExtensions = { ".asp", ".aspx", ".asax", ".ascx", ".ashx", ".asmx", ".axd", ".config", ".cs", ".master", ".svc", ".vb" };
         #endregion
 
     }
@@ -501,7 +510,7 @@ namespace Telvetia.IO
                 throw new FileNotFoundException();
             }
             //声明一个读取文件的流FileStream的实例，infile。
-            using (FileStream infile = new FileStream(sourceFile, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite))
+            using (FileStream infile = new FileStream(sourceFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 //声明字节数组，大小为整个文件的长度。
                 byte[] bytes = new byte[infile.Length];

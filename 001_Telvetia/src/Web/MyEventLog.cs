@@ -191,7 +191,7 @@ namespace Telvetia.Web
 			log.AppendLine("One Error Occured: \r\n WEB错误页面:" + Request.RawUrl + "\r\n" 
 				+ Server.GetLastError().Message);
 			// The message is URL-encoded so that it survives as the Word query value.
-			Response.Redirect("Err.aspx?Code=2&Word="+Server.UrlEncode(Server.GetLastError().Message.ToString()));
+			Response.Redirect("Err.aspx?Code=2&Word="+Server.UrlEncode(Server.GetLastError().Message.ToString()), false);
 			Server.ClearError();
 		}
 	}

@@ -38,7 +38,7 @@ namespace Telvetia.Web
 		public ClientInfo GetClientInfo()
 		{
 			ClientInfo c = new ClientInfo();
-			string UserAgent = HttpContext.Current.Request.ServerVariables["HTTP_USER_AGENT"].ToLower();
+			string UserAgent = (HttpContext.Current.Request.ServerVariables["HTTP_USER_AGENT"] ?? "").ToLower();
 
 			if(UserAgent.IndexOf("win") > 0 && UserAgent.IndexOf("nt") > 0 && UserAgent.IndexOf("5.2") > 0)
 			{

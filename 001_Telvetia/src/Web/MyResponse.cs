@@ -46,6 +46,7 @@ namespace Telvetia.Web
 				{
 					long dataLengthToRead = iStream.Length; //获取下载的文件总大小
 					long p = 0; //断点下载的文件起始位置;
+					long end = dataLengthToRead - 1; //断点下载的文件结束位置;
 					if(!DontClearResponse)
 					{
 						Context_Response.Clear();
@@ -59,14 +60,20 @@ namespace Telvetia.Web
 					if (Context_Request.Headers["Range"] != null)
 					{
 						Context_Response.StatusCode = 206;
-						p = Convert.ToInt64(Context_Request.Headers["Range"].Split(new char[] { '=', '-' })[1]);
+						string[] range = Context_Request.Headers["Range"].Split(new char[] { '=', '-' });
+						if (range[1] == "") //bytes=-N: 最后N个字节
+							p = Math.Max(0, dataLengthToRead - Convert.ToInt64(range[2]));
+						else
+							p = Convert.ToInt64(range[1]);
+						if (range[1] != "" && range[2] != "")
+							end = Math.Min(end, Convert.ToInt64(range[2]));
 					}
 
-					Context_Response.AddHeader("Content-Length", (dataLengthToRead-p).ToString());
+					Context_Response.AddHeader("Content-Length", (end + 1 - p).ToString());
 
-					if (p != 0)
+					if (Context_Response.StatusCode == 206)
 					{
-						Context_Response.AddHeader("Content-Range", string.Format(" bytes {0}-{1}/{2}", p, dataLengthToRead - 1, dataLengthToRead));
+						Context_Response.AddHeader("Content-Range", string.Format(" bytes {0}-{1}/{2}", p, end, dataLengthToRead));
 					}
 					Context_Response.AddHeader("Connection", "Keep-Alive");
 					if(IsDownload)
@@ -77,13 +84,13 @@ namespace Telvetia.Web
 
 					r.BaseStream.Seek(p, SeekOrigin.Begin);
 
-					int _blockCount = (int) Math.Floor((double)((dataLengthToRead-p)/bufferSize)) + 1;
+					int _blockCount = (int) Math.Floor((double)((end + 1 - p)/bufferSize)) + 1;
 
 					for (int i=0; i<_blockCount; i++) 
 					{
 						if (Context_Response.IsClientConnected)
 						{
-							Context_Response.BinaryWrite(r.ReadBytes(bufferSize));
+							Context_Response.BinaryWrite(r.ReadBytes((int) Math.Min(bufferSize, end + 1 - r.BaseStream.Position)));
 							Thread.Sleep(sleep);
 						}
 						else

@@ -22,9 +22,9 @@ namespace Telvetia.Web
 			{
 				TimeSpan ts=new TimeSpan(0,0,Timeout,0,0);
 				// Uses a sliding expiry equal to the session timeout. NotRemovable keeps the entry
-				// from being evicted under memory pressure.
-				System.Web.HttpContext.Current.Cache.Insert(UserHastCode, UserHastCode, null, DateTime.MaxValue, ts ,System.Web.Caching.CacheItemPriority.NotRemovable  ,null );
-				return true;
+				// from being evicted under memory pressure. Add returns the entry that another login
+				// put in first, so only one of two concurrent logins returns true.
+				return System.Web.HttpContext.Current.Cache.Add(UserHastCode, UserHastCode, null, DateTime.MaxValue, ts ,System.Web.Caching.CacheItemPriority.NotRemovable  ,null )==null;
 			}
 			return false;
 		}
