@@ -50,7 +50,7 @@ namespace Configuration
                 {
                     CacheHelper.SetCache(configCacheEx + key, ConfigurationManager.AppSettings[key], 120);
                 }
-                return (string)CacheHelper.GetCache(configCacheEx + key);
+                return (string)CacheHelper.GetCache(configCacheEx + key) ?? ConfigurationManager.AppSettings[key];
             }
         }
         #endregion

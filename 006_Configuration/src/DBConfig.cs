@@ -26,7 +26,7 @@ namespace Configuration
                     // "DBConncetion" exists in configuration.
                     CacheHelper.SetCache("ConnectionStrings_Collect", ConfigurationManager.ConnectionStrings["DBConncetion"].ConnectionString, 120);//获取连接符
                 }
-                return (string)CacheHelper.GetCache("ConnectionStrings_Collect");
+                return (string)CacheHelper.GetCache("ConnectionStrings_Collect") ?? ConfigurationManager.ConnectionStrings["DBConncetion"].ConnectionString;
 
             }
         }

@@ -42,7 +42,7 @@ namespace Peltatia.Config
                     // that long to show.
                     CacheHelper.SetCache(configCacheEx + key, ConfigurationManager.AppSettings[key], 120);
                 }
-                return (string)CacheHelper.GetCache(configCacheEx + key);
+                return (string)CacheHelper.GetCache(configCacheEx + key) ?? ConfigurationManager.AppSettings[key];
             }
         }
     }

@@ -17,7 +17,7 @@ namespace Peltatia.Config
                     // entry that ConfigBase.GetConfig already keeps.
                     CacheHelper.SetCache("ConnectionStrings_Collect", ConfigBase.GetConfig("ConnectionString"), 120);
                 }
-                return (string)CacheHelper.GetCache("ConnectionStrings_Collect");
+                return (string)CacheHelper.GetCache("ConnectionStrings_Collect") ?? ConfigBase.GetConfig("ConnectionString");
             }
         }
 	}

@@ -64,7 +64,7 @@ namespace Peltatia.Config
             {
                 Peltatia.Sys.Model.ROYcmsConfig roy = new Peltatia.Sys.Model.ROYcmsConfig();
                 //读取配置文件
-                return System.Configuration.ConfigurationManager.AppSettings[Name].ToString();
+                return System.Configuration.ConfigurationManager.AppSettings[Name];
                 
             }
 
