@@ -21,7 +21,7 @@ namespace Tests
         public void StringHelperJobs()
         {
             Assert.Equal("you ** and ****", StringHelper.FilterBadWords("you sb and fuck"));
-            Assert.Equal("ab中", StringHelper.CutString("ab中d", 3));
+            Assert.Equal("ab", StringHelper.CutString("ab中d", 3));
             Assert.Equal("abc", StringHelper.CutString("abc", 9));
             Assert.Equal("x y", StringHelper.ClearHtml("<p class=\"a\">x</p> <b>y</b>"));
             Assert.True(StringHelper.GetChar("a-b", "-"));

@@ -17,8 +17,9 @@ namespace Common
         public static string FilterBadWords(string Msg)
         {
             // String.Replace is case-sensitive and runs in list order, so each word is masked with
-            // asterisks of its own length only in the casing listed.
-            string s = "妈妈的|我靠|操|fuck|sb|bitch|他妈的|性爱|操你妈|三级片|sex|腚|妓|娼|阴蒂|奸|尻|贱|婊|靠|叉|龟头|屄|赑|妣|肏|尻|屌";
+            // asterisks of its own length only in the casing listed, and a phrase comes before the
+            // word it starts with.
+            string s = "妈妈的|我靠|操你妈|操|fuck|sb|bitch|他妈的|性爱|三级片|sex|腚|妓|娼|阴蒂|奸|尻|贱|婊|靠|叉|龟头|屄|赑|妣|肏|尻|屌";
             String[] values = s.Split('|');
             string result = Msg;
             for (int i = 0; i < values.Length; i++)
@@ -50,6 +51,11 @@ namespace Common
                 else
                     cNum++;
 
+                // The character that pushes the width past Length is left out. With Length 3,
+                // "ab中d" widths 1, 2, 4 give "ab".
+                if (cNum > Length)
+                    return BakStr;
+
                 try
                 {
                     BakStr += Value.Substring(i, 1);
@@ -58,11 +64,6 @@ namespace Common
                 {
                     return BakStr;
                 }
-
-                // The character that pushes the width past Length is still kept. With Length 3,
-                // "ab中d" widths 1, 2, 4 give "ab中".
-                if (cNum > Length)
-                    return BakStr;
             }
 
             return BakStr;
@@ -123,8 +124,8 @@ namespace Common
         /// </summary>
         public static string GenerateFileName()
         {
-            // hh is the 12-hour clock, and the milliseconds are not padded, so 045 ms adds "45".
-            return DateTime.Now.ToString("yyyyMMddhhmmss") + DateTime.Now.Millisecond.ToString();
+            // HH is the 24-hour clock, and the milliseconds are not padded, so 045 ms adds "45".
+            return DateTime.Now.ToString("yyyyMMddHHmmss") + DateTime.Now.Millisecond.ToString();
         }
         #endregion
 
