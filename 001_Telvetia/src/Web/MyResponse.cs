@@ -64,9 +64,11 @@ namespace Telvetia.Web
 						if (range[1] == "") //bytes=-N: 最后N个字节
 							p = Math.Max(0, dataLengthToRead - Convert.ToInt64(range[2]));
 						else
+						{
 							p = Convert.ToInt64(range[1]);
-						if (range[1] != "" && range[2] != "")
-							end = Math.Min(end, Convert.ToInt64(range[2]));
+							if (range[2] != "")
+								end = Math.Min(end, Convert.ToInt64(range[2]));
+						}
 					}
 
 					Context_Response.AddHeader("Content-Length", (end + 1 - p).ToString());
