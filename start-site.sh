@@ -1,15 +1,15 @@
 #!/usr/bin/env bash
 # Starts the site: builds it, sets the database up, runs fastcgi-mono-server4 (Mono's ASP.NET as a
-# FastCGI server) on 005_part/src and nginx in front of it on 127.0.0.1:$PORT (8080). Ctrl-C stops both.
+# FastCGI server) on Web and nginx in front of it on 127.0.0.1:$PORT (8080). Ctrl-C stops both.
 set -euo pipefail
 cd "$(dirname "$0")"
 port=${PORT:-8080}
 fastcgi_port=${FASTCGI_PORT:-9000}
-site=$PWD/005_part/src
+site=$PWD/Web
 run=$(mktemp -d)
 
-dotnet build 003_Peltatia/Peltatia.csproj -nologo -v quiet
-bash 011_PeltatiaSysDal/setup-db.sh
+dotnet build Peltatia/Peltatia.csproj -nologo -v quiet
+bash Peltatia.Sys.Dal/setup-db.sh
 
 mkdir -p "$run/temp"
 cat > "$run/nginx.conf" <<CONF

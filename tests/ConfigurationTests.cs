@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The settings classes of 006 and 008, and the labels; settings are read inside the site.</summary>
+    /// <summary>The settings classes of Configuration and Peltatia.Config, and the labels; settings are read inside the site.</summary>
     public class ConfigurationTests
     {
         [Fact]
@@ -15,7 +15,7 @@ namespace Tests
             if (Site.RanInSite(this)) return;
             HttpRuntime.Cache.Remove("ConnectionStrings_Collect");
             string connection = Configuration.DBConfig.ApplicationString;
-            // 008's DBConfig, which the data layer reads, caches under the same key.
+            // Peltatia.Config's DBConfig, which the data layer reads, caches under the same key.
             HttpRuntime.Cache.Remove("ConnectionStrings_Collect");
             Assert.Equal("Host=localhost;Database=configuration", connection);
             Assert.Equal("blue", Configuration.ConfigBase.GetConfig("Themes"));
