@@ -182,17 +182,15 @@ namespace Peltatia.Sys.Model
             }
             if (!row["Fid"].Equals(DBNull.Value))
             {
-                // Wrapped as int? so that a stored 0 stays 0, which is different from a DBNull
-                // column that leaves Fid null.
-                this.Fid = new int?(Convert.ToInt32(row["Fid"]));
+                this.Fid = Convert.ToInt32(row["Fid"]);
             }
             if (!row["AddDate"].Equals(DBNull.Value))
             {
-                this.AddDate = new DateTime?(Convert.ToDateTime(row["AddDate"]));
+                this.AddDate = Convert.ToDateTime(row["AddDate"]);
             }
             if (!row["Depth"].Equals(DBNull.Value))
             {
-                this.Depth = new int?(Convert.ToInt32(row["Depth"]));
+                this.Depth = Convert.ToInt32(row["Depth"]);
             }
             if (!row["ParentPath"].Equals(DBNull.Value))
             {
@@ -200,15 +198,15 @@ namespace Peltatia.Sys.Model
             }
             if (!row["IsUse"].Equals(DBNull.Value))
             {
-                this.IsUse = new int?(Convert.ToInt32(row["IsUse"]));
+                this.IsUse = Convert.ToInt32(row["IsUse"]);
             }
             if (!row["Child"].Equals(DBNull.Value))
             {
-                this.Child = new int?(Convert.ToInt32(row["Child"]));
+                this.Child = Convert.ToInt32(row["Child"]);
             }
             if (!row["OrderID"].Equals(DBNull.Value))
             {
-                this.OrderID = new int?(Convert.ToInt32(row["OrderID"]));
+                this.OrderID = Convert.ToInt32(row["OrderID"]);
             }
             // Unlike the other columns, PersistStatus is not checked for DBNull. It must hold a
             // boxed int, or the enum itself; DBNull or a boxed long throws InvalidCastException.

@@ -47,7 +47,7 @@ namespace Peltatia.Config
                 }
                 else
                 {
-                    // The object built at line 44 is dropped on this path.
+                    // The object built above is dropped on this path.
                     roy = (Peltatia.Sys.Model.ROYcmsConfig)Common.DataCache.GetCache("_Config");
                 }
 
@@ -62,7 +62,6 @@ namespace Peltatia.Config
             /// <returns></returns>
             public static string Get_Config(string Name)
             {
-                Peltatia.Sys.Model.ROYcmsConfig roy = new Peltatia.Sys.Model.ROYcmsConfig();
                 //读取配置文件
                 return System.Configuration.ConfigurationManager.AppSettings[Name];
                 

@@ -26,7 +26,7 @@ namespace Telvetia.DataType
             byte[] s = ascii.GetBytes(Value);
             for (int i = 0; i < s.Length; i++)
             {
-                if ((int)s[i] == 63)
+                if (s[i] == 63)
                 {
                     len += 2;
                 }

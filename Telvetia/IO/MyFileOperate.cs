@@ -158,7 +158,6 @@ namespace Telvetia.IO
                 FileInfo file = new FileInfo(HttpContext.Current.Server.MapPath(filePathDir + "/") + oldfileName);
                 if (file.Exists)
                 {
-                    string lopath = HttpContext.Current.Server.MapPath(filePathDir + "/");
                     file.MoveTo(HttpContext.Current.Server.MapPath(filePathDir + "/") + newFileName);
                 }
 
@@ -310,7 +309,7 @@ namespace Telvetia.IO
              * FileName 就是接收过来的文件名 
              * PathName 就是接收过来的相对目录路径 
              */
-            string strpath = HttpContext.Current.Server.MapPath(PathName + "/") + Path.GetFileName(FileName.ToString());
+            string strpath = HttpContext.Current.Server.MapPath(PathName + "/") + Path.GetFileName(FileName);
             FileInfo info = new FileInfo(strpath);
             if (info.Exists)
             {
@@ -336,21 +335,21 @@ namespace Telvetia.IO
         {
             try
             {
-                float tempFileSize = fileSize / 1073741824.0F;
+                float tempFileSize = fileSize / GB;
                 if (tempFileSize > 1f)
                 {
                     return tempFileSize.ToString("0.00") + "GB";
                 }
                 else
                 {
-                    tempFileSize = fileSize / 1048576.0F;
+                    tempFileSize = fileSize / MB;
                     if (tempFileSize > 1f)
                     {
                         return tempFileSize.ToString("0.00") + "MB";
                     }
                     else
                     {
-                        tempFileSize = fileSize / 1024F;
+                        tempFileSize = fileSize / KB;
                         if (tempFileSize > 1f)
                         {
                             return tempFileSize.ToString("0.00") + "KB";
@@ -413,7 +412,7 @@ namespace Telvetia.IO
                     currResidual %= 60;
                 }
                 result = result + currResidual.ToString() + "秒";
-                return result.ToString();
+                return result;
             }
             catch
             {

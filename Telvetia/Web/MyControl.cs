@@ -50,11 +50,11 @@ namespace Telvetia.Web
 
 		public static void time2(DropDownList[] list)
 		{
-			int yearNow = Convert.ToInt32(DateTime.Now.Year);
-			int monthNow = Convert.ToInt32(DateTime.Now.Month);
-			int dayNow = Convert.ToInt32(DateTime.Now.Day);
-			int hourNow = Convert.ToInt32(DateTime.Now.Hour);
-			int minuteNow = Convert.ToInt32(DateTime.Now.Minute);
+			int yearNow = DateTime.Now.Year;
+			int monthNow = DateTime.Now.Month;
+			int dayNow = DateTime.Now.Day;
+			int hourNow = DateTime.Now.Hour;
+			int minuteNow = DateTime.Now.Minute;
 			int j;
 			for(j=yearNow-80;j<yearNow+1;j++)
 			{

@@ -182,7 +182,7 @@ namespace Telvetia.Web
 			sb.Append("<font color=red>An err has occured!!</font>");
 			sb.AppendLine("<br/>Web错误页面 :");
 			sb.AppendLine(Request.RawUrl  + "</br>");
-			sb.Append(Server.GetLastError().Message.ToString());
+			sb.Append(Server.GetLastError().Message);
             sb.Append("<br><a href=\"\" onclientClick='widown.history(-1);'>[返回]</a>");
 
 			// The error is logged before the redirect, so it is recorded even if the error page
@@ -191,7 +191,7 @@ namespace Telvetia.Web
 			log.AppendLine("One Error Occured: \r\n WEB错误页面:" + Request.RawUrl + "\r\n" 
 				+ Server.GetLastError().Message);
 			// The message is URL-encoded so that it survives as the Word query value.
-			Response.Redirect("Err.aspx?Code=2&Word="+Server.UrlEncode(Server.GetLastError().Message.ToString()), false);
+			Response.Redirect("Err.aspx?Code=2&Word="+Server.UrlEncode(Server.GetLastError().Message), false);
 			Server.ClearError();
 		}
 	}

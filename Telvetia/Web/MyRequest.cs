@@ -150,7 +150,7 @@ namespace Telvetia.Web
 			{
 				if (HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"] != null)
 				{
-					IP=HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"].ToString();
+					IP=HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"];
 				}
 			}
 			else
@@ -158,13 +158,13 @@ namespace Telvetia.Web
 				//获取中心服务器
 				if (HttpContext.Current.Request.ServerVariables["HTTP_VIA"] != null && HttpContext.Current.Request.ServerVariables["HTTP_X_FORWARDED_FOR"] != null)
 				{
-					return HttpContext.Current.Request.ServerVariables["HTTP_X_FORWARDED_FOR"].ToString();;
+					return HttpContext.Current.Request.ServerVariables["HTTP_X_FORWARDED_FOR"];
 				}
 				else
 					//获取代理服务器的IP
 					if (HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"] != null)
 				{
-					IP=HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"].ToString();
+					IP=HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"];
 				}
 			}
 			return IP;
